@@ -14,7 +14,7 @@ namespace Backend.Tests
         public void NullStringIsRejectedAndTheFieldKept<T>(T empty) where T : IMessage<T>, new()
         {
             var message = Filled<T>(1);
-            foreach (var field in message.Descriptor.Fields.InFieldNumberOrder().Where(f => f.FieldType == FieldType.String))
+            foreach (var field in empty.Descriptor.Fields.InFieldNumberOrder().Where(f => f.FieldType == FieldType.String))
             {
                 Assert.Throws<ArgumentNullException>(() => field.Accessor.SetValue(message, null));
                 Assert.Equal(Value(field, 1), field.Accessor.GetValue(message));
