@@ -25,10 +25,10 @@ namespace Backend.Tests
                 var changed = Value(field, 2);
                 field.Accessor.SetValue(clone, changed);
                 Assert.Equal(Value(field, 1), field.Accessor.GetValue(original));
-                Assert.NotEqual(empty, With(empty, field, changed));
+                var other = With(empty, field, changed);
+                Assert.NotEqual(empty, other);
 
                 // A merge copies the other's set field and keeps every other field.
-                var other = With(empty, field, changed);
                 var merged = original.Clone();
                 merged.MergeFrom(other);
                 Assert.Equal(With(original, field, changed), merged);
