@@ -82,13 +82,7 @@ namespace Backend.Tests
             var message = Filled<T>(1);
             foreach (var field in message.Descriptor.Fields.InFieldNumberOrder())
             {
-                field.Accessor.SetValue(message, field.FieldType switch
-                {
-                    FieldType.String => "",
-                    FieldType.Int32 => 0,
-                    FieldType.Double => 0D,
-                    _ => false,
-                });
+                field.Accessor.Clear(message);
             }
 
             Assert.Equal(empty, message);
